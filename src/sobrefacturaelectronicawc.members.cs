@@ -14,6 +14,12 @@ namespace GeneXus.Programs {
 			IsMain = false;
 		}
 
+		public void componentprepare( string sPPrefix )
+		{
+			sPrefix = sPPrefix;
+			initialize_properties( );
+		}
+
 		protected int edtSobreId_Visible, subGrid_Rows, subGrid_Backcolorstyle, subGrid_Allowcollapsing, subGrid_Allowselection;
 		protected string imgInsert_Internalname, tblTablegridcontainer_Internalname, tblTable_Internalname,
 			edtSobreId_Internalname, subGrid_Internalname, edtSobreId_Jsonclick, subGrid_Class, edtavUpdate_Link,

@@ -15,5 +15,27 @@ namespace GeneXus.Programs.Tests {
 			main.cleanup( );
 			Assert.False( main.context.ConnectionsOpen );
 		}
+
+		class Probe : sobrefacturaelectronicawc
+		{
+			public Probe( GxContext context ) : base( context ) { }
+			public string Grid => subGrid_Internalname;
+			public string GridClass => subGrid_Class;
+			public string DeleteTooltip => edtavDelete_Tooltiptext;
+		}
+
+		[Fact]
+		public void PrepareNamesEachEmbeddedInstanceWithItsPrefix( )
+		{
+			GxContext page = new GxContext( );
+			Probe first = new Probe( page ), second = new Probe( page );
+			first.componentprepare( "W0010" );
+			second.componentprepare( "W0020" );
+			Assert.Equal( "W0010GRID", first.Grid );
+			Assert.Equal( "W0020GRID", second.Grid );
+			Assert.Equal( "W0020FORM", second.Form.Internalname );
+			Assert.Equal( "Grid_WorkWith", second.GridClass );
+			Assert.Equal( "Eliminar", second.DeleteTooltip );
+		}
 	}
 }
